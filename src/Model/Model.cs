@@ -1,0 +1,674 @@
+namespace Caltetix.SystemProvisioning.Model {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeployHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DeployHistory {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DevicePort", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DevicePort {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DeviceVlan", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DeviceVlan {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DiskArray", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DiskArray {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DiskController", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DiskController {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DiskPartition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DiskPartition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DiskVolume", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DiskVolume {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DomainDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class DomainDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Duplicate", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Duplicate {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EventAction", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class EventAction {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EventFilter", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class EventFilter {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="EventHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class EventHistory {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="GroupMachineSummary", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class GroupMachineSummary {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InstalledSoftware", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class InstalledSoftware {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IpAddressDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class IpAddressDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="License", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class License {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="LoadBalancerGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class LoadBalancerGroup {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Machine", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Machine {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MachineAccount", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class MachineAccount {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MachineDetail", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class MachineDetail {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MachineProfile", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class MachineProfile {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MachineSummary", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class MachineSummary {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ManagementLogHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class ManagementLogHistory {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Manager", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Manager {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NameServerDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class NameServerDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="NetworkDevice", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class NetworkDevice {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Parts", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Parts {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PartsGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class PartsGroup {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PhysicalGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class PhysicalGroup {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PlacementRestriction", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class PlacementRestriction {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PlacementRestrictionDetail", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class PlacementRestrictionDetail {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Policy", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Policy {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PolicySetting", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class PolicySetting {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Protocol", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Protocol {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Scenario", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Scenario {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ScenarioImage", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class ScenarioImage {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ScenarioRelation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class ScenarioRelation {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SELInformation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class SELInformation {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SensorCategoryInformation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class SensorCategoryInformation {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SensorConfiguration", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class SensorConfiguration {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServerDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class ServerDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ServerGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class ServerGroup {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="SmartGroupCondition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class SmartGroupCondition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Snapshot", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class Snapshot {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TagCloudCluster", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class TagCloudCluster {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TagCloudHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class TagCloudHistory {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TagCloudSpec", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class TagCloudSpec {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserAccount", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class UserAccount {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VirtualNetworkDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
+    public partial class VirtualNetworkDefinition {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Identifier { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DevicePortCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="DevicePort")]
+    public class DevicePortCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.DevicePort> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DeviceVlanCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="DeviceVlan")]
+    public class DeviceVlanCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.DeviceVlan> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DiskArrayCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="DiskArray")]
+    public class DiskArrayCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.DiskArray> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DiskControllerCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="DiskController")]
+    public class DiskControllerCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.DiskController> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DiskPartitionCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="DiskPartition")]
+    public class DiskPartitionCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.DiskPartition> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DiskVolumeCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="DiskVolume")]
+    public class DiskVolumeCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.DiskVolume> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="DuplicateCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="Duplicate")]
+    public class DuplicateCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.Duplicate> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="InstalledSoftwareCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="InstalledSoftware")]
+    public class InstalledSoftwareCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.InstalledSoftware> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="IpAddressDefinitionCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="IpAddressDefinition")]
+    public class IpAddressDefinitionCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.IpAddressDefinition> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="LoadBalancerGroupCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="LoadBalancerGroup")]
+    public class LoadBalancerGroupCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.LoadBalancerGroup> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="MachineCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="Machine")]
+    public class MachineCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.Machine> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="MachineDetailCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="MachineDetail")]
+    public class MachineDetailCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.MachineDetail> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ManagementLogHistoryCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="ManagementLogHistory")]
+    public class ManagementLogHistoryCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.ManagementLogHistory> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ManagerCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="Manager")]
+    public class ManagerCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.Manager> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="NameServerDefinitionCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="NameServerDefinition")]
+    public class NameServerDefinitionCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.NameServerDefinition> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="NetworkDeviceCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="NetworkDevice")]
+    public class NetworkDeviceCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.NetworkDevice> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="PartsCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="Parts")]
+    public class PartsCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.Parts> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="PhysicalGroupCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="PhysicalGroup")]
+    public class PhysicalGroupCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.PhysicalGroup> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="PolicyCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="Policy")]
+    public class PolicyCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.Policy> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="PolicySettingCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="PolicySetting")]
+    public class PolicySettingCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.PolicySetting> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ScenarioCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="Scenario")]
+    public class ScenarioCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.Scenario> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ScenarioRelationCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="ScenarioRelation")]
+    public class ScenarioRelationCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.ScenarioRelation> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ServerDefinitionCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="ServerDefinition")]
+    public class ServerDefinitionCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.ServerDefinition> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ServerGroupCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="ServerGroup")]
+    public class ServerGroupCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.ServerGroup> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="UserAccountCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="UserAccount")]
+    public class UserAccountCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.UserAccount> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="VirtualNetworkDefinitionCollection", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model", ItemName="VirtualNetworkDefinition")]
+    public class VirtualNetworkDefinitionCollection : System.Collections.ObjectModel.Collection<Caltetix.SystemProvisioning.Model.VirtualNetworkDefinition> {
+    }
+}
