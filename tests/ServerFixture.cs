@@ -1,0 +1,26 @@
+namespace Caltetix.SystemProvisioning.Tests {
+    using System;
+    using System.Net;
+    using System.Net.Sockets;
+    using System.ServiceModel;
+    using Caltetix.SystemProvisioning.UniversalConnector.Client;
+
+    // Hosts the stand-in server in-process on a free localhost port, shared by the tests of a class.
+    public class ServerFixture : IDisposable {
+        public const string UserName = "admin", Password = "secret";
+        public readonly string Address;
+        readonly ServiceHost host;
+
+        public ServerFixture() {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Address = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/UniversalConnector";
+            listener.Stop();
+            host = new Stubs.UniversalConnectorServer().Open(Address, UserName, Password);
+        }
+
+        public UniversalConnectorServerClient Client() => new UniversalConnectorServerClient(new BasicHttpBinding(), new EndpointAddress(Address));
+
+        public void Dispose() => host.Close();
+    }
+}
