@@ -5,10 +5,12 @@ namespace Caltetix.SystemProvisioning.Tests {
     using System.ServiceModel;
     using Caltetix.SystemProvisioning.UniversalConnector.Client;
 
-    // Hosts the stand-in server in-process on a free localhost port, shared by the tests of a class.
+    // Hosts the stand-in server in-process on a free localhost port, with a client made from a binding and its address,
+    // shared by the tests of a class.
     public class ServerFixture : IDisposable {
         public const string UserName = "admin", Password = "secret";
         public readonly string Address;
+        public readonly UniversalConnectorServerClient Client;
         readonly ServiceHost host;
 
         public ServerFixture() {
@@ -17,9 +19,8 @@ namespace Caltetix.SystemProvisioning.Tests {
             Address = "http://localhost:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/UniversalConnector";
             listener.Stop();
             host = new Stubs.UniversalConnectorServer().Open(Address, UserName, Password);
+            Client = new UniversalConnectorServerClient(new BasicHttpBinding(), new EndpointAddress(Address));
         }
-
-        public UniversalConnectorServerClient Client() => new UniversalConnectorServerClient(new BasicHttpBinding(), new EndpointAddress(Address));
 
         public void Dispose() => host.Close();
     }
