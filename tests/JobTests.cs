@@ -350,7 +350,7 @@ namespace Caltetix.SystemProvisioning.Tests {
             Assert.Equal("storage2", client.QueryManager(child.Identifier).Name);
             Job(client.DeleteManager(child.Identifier));
             Assert.Null(client.QueryManager(child.Identifier));
-            Assert.Equal("CollectAll ", Job(client.CollectAll()));
+            Assert.Equal("CollectAll", Job(client.CollectAll()));
         }
 
         [Fact]

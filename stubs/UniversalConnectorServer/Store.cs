@@ -125,7 +125,7 @@ namespace Stubs {
         // Records a job named after the operation and its targets, filed under the target ids; answers its id.
         string Job(string operation, params object[] targets) {
             var all = targets.SelectMany(t => t is IEnumerable && !(t is string) ? ((IEnumerable)t).Cast<object>() : new[] { t }).ToList();
-            return Put(new JobInfo { Name = operation + " " + string.Join(", ", all) }, all.OfType<Guid>().ToArray()).Identifier.ToString();
+            return Put(new JobInfo { Name = string.Join(" ", new object[] { operation }.Concat(all)) }, all.OfType<Guid>().ToArray()).Identifier.ToString();
         }
 
         UserAccount Account(string userName, string password) => Under<UserAccount>().FirstOrDefault(a => a.Name == userName && a.Password == password)
