@@ -386,7 +386,8 @@ namespace Stubs {
         public UserAccount QueryUserAccount(Guid userAccountIdentifier) => Get<UserAccount>(userAccountIdentifier);
         public UserAccountCollection EnumerateUserAccount() => Col<UserAccountCollection>();
         public Dictionary<ViewType, string> GetMachineViewPath(Guid machineId) =>
-            Views.Where(v => Of(v.Value, child: machineId).Any()).ToDictionary(v => v.Key, v => PathOf(Of(v.Value, child: machineId).First()) + "/" + Get<Machine>(machineId).Name);
+            Views.ToDictionary(v => v.Key, v => Of(v.Value, child: machineId).FirstOrDefault())
+                .Where(v => v.Value != null).ToDictionary(v => v.Key, v => PathOf(v.Value) + "/" + Get<Machine>(machineId).Name);
         public bool CheckPassword(ElementType modelType, Guid targetId, string oldPassword) => Get<UserAccount>(targetId)?.Password == oldPassword;
         public GroupConfigInfo GetGroupConfigInfoByGroupId(Guid groupId) => As<GroupConfigInfo>(Get<ServerGroup>(groupId));
         public ModelGroupConfigInfo[] EnumerateModelGroupConfigInfoByGroupId(Guid groupId) =>
