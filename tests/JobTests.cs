@@ -3,7 +3,9 @@ namespace Caltetix.SystemProvisioning.Tests {
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Runtime.Serialization;
     using System.ServiceModel;
+    using System.Xml;
     using Caltetix.SystemProvisioning.DataAccess;
     using Caltetix.SystemProvisioning.Model;
     using Caltetix.SystemProvisioning.UniversalConnector;
@@ -121,6 +123,14 @@ namespace Caltetix.SystemProvisioning.Tests {
             Assert.Contains(machines[1].Identifier.ToString(), Job(client.ReconstructMachine(new[] { machines[1].Identifier }, new Dictionary<string, int>())));
             client.DeleteMachine(new[] { machines[0].Identifier });
             Assert.Null(client.QueryMachine(machines[0].Identifier));
+            // A member that the server sends and this client's contract doesn't name survives a query and an update.
+            var serializer = new DataContractSerializer(typeof(Machine));
+            var machine = (Machine)serializer.ReadObject(XmlReader.Create(new StringReader("<Machine xmlns=\"http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model\"><Identifier>"
+                + Guid.NewGuid() + "</Identifier><Location>rack 4</Location><Name>app3</Name></Machine>")));
+            client.UpdateMachine(machine);
+            var text = new StringWriter();
+            using (var writer = XmlWriter.Create(text)) serializer.WriteObject(writer, client.QueryMachine(machine.Identifier));
+            Assert.Contains(">rack 4</Location>", text.ToString());
         }
 
         [Fact]

@@ -2,7 +2,9 @@ namespace Caltetix.SystemProvisioning.DataAccess {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PolicyActionOrder", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.DataAccess")]
-    public partial class PolicyActionOrder {
+    public partial class PolicyActionOrder : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -13,7 +15,9 @@ namespace Caltetix.SystemProvisioning.DataAccess {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SoftwareDetail", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.DataAccess")]
-    public partial class SoftwareDetail {
+    public partial class SoftwareDetail : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -24,7 +28,9 @@ namespace Caltetix.SystemProvisioning.DataAccess {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TreeNodeItem", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.DataAccess")]
-    public partial class TreeNodeItem {
+    public partial class TreeNodeItem : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }

@@ -2,7 +2,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DeployHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DeployHistory {
+    public partial class DeployHistory : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -13,7 +15,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DevicePort", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DevicePort {
+    public partial class DevicePort : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -24,7 +28,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DeviceVlan", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DeviceVlan {
+    public partial class DeviceVlan : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -35,7 +41,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DiskArray", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DiskArray {
+    public partial class DiskArray : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -46,7 +54,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DiskController", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DiskController {
+    public partial class DiskController : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -57,7 +67,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DiskPartition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DiskPartition {
+    public partial class DiskPartition : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -68,7 +80,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DiskVolume", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DiskVolume {
+    public partial class DiskVolume : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -79,7 +93,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DomainDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class DomainDefinition {
+    public partial class DomainDefinition : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -90,7 +106,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Duplicate", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Duplicate {
+    public partial class Duplicate : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -101,7 +119,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EventAction", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class EventAction {
+    public partial class EventAction : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -112,7 +132,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EventFilter", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class EventFilter {
+    public partial class EventFilter : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -123,7 +145,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EventHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class EventHistory {
+    public partial class EventHistory : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -134,7 +158,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GroupMachineSummary", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class GroupMachineSummary {
+    public partial class GroupMachineSummary : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -145,7 +171,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="InstalledSoftware", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class InstalledSoftware {
+    public partial class InstalledSoftware : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -156,7 +184,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="IpAddressDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class IpAddressDefinition {
+    public partial class IpAddressDefinition : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -167,7 +197,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="License", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class License {
+    public partial class License : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -178,7 +210,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="LoadBalancerGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class LoadBalancerGroup {
+    public partial class LoadBalancerGroup : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -189,7 +223,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Machine", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Machine {
+    public partial class Machine : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -200,7 +236,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="MachineAccount", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class MachineAccount {
+    public partial class MachineAccount : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -211,7 +249,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="MachineDetail", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class MachineDetail {
+    public partial class MachineDetail : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -222,7 +262,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="MachineProfile", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class MachineProfile {
+    public partial class MachineProfile : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -233,7 +275,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="MachineSummary", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class MachineSummary {
+    public partial class MachineSummary : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -244,7 +288,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ManagementLogHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class ManagementLogHistory {
+    public partial class ManagementLogHistory : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -255,7 +301,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Manager", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Manager {
+    public partial class Manager : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -266,7 +314,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="NameServerDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class NameServerDefinition {
+    public partial class NameServerDefinition : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -277,7 +327,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="NetworkDevice", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class NetworkDevice {
+    public partial class NetworkDevice : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -288,7 +340,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Parts", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Parts {
+    public partial class Parts : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -299,7 +353,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PartsGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class PartsGroup {
+    public partial class PartsGroup : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -310,7 +366,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PhysicalGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class PhysicalGroup {
+    public partial class PhysicalGroup : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -321,7 +379,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PlacementRestriction", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class PlacementRestriction {
+    public partial class PlacementRestriction : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -332,7 +392,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PlacementRestrictionDetail", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class PlacementRestrictionDetail {
+    public partial class PlacementRestrictionDetail : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -343,7 +405,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Policy", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Policy {
+    public partial class Policy : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -354,7 +418,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="PolicySetting", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class PolicySetting {
+    public partial class PolicySetting : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -365,7 +431,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Protocol", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Protocol {
+    public partial class Protocol : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -376,7 +444,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Scenario", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Scenario {
+    public partial class Scenario : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -387,7 +457,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ScenarioImage", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class ScenarioImage {
+    public partial class ScenarioImage : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -398,7 +470,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ScenarioRelation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class ScenarioRelation {
+    public partial class ScenarioRelation : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -409,7 +483,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SELInformation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class SELInformation {
+    public partial class SELInformation : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -420,7 +496,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SensorCategoryInformation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class SensorCategoryInformation {
+    public partial class SensorCategoryInformation : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -431,7 +509,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SensorConfiguration", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class SensorConfiguration {
+    public partial class SensorConfiguration : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -442,7 +522,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ServerDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class ServerDefinition {
+    public partial class ServerDefinition : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -453,7 +535,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ServerGroup", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class ServerGroup {
+    public partial class ServerGroup : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -464,7 +548,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SmartGroupCondition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class SmartGroupCondition {
+    public partial class SmartGroupCondition : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -475,7 +561,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Snapshot", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class Snapshot {
+    public partial class Snapshot : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -486,7 +574,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TagCloudCluster", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class TagCloudCluster {
+    public partial class TagCloudCluster : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -497,7 +587,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TagCloudHistory", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class TagCloudHistory {
+    public partial class TagCloudHistory : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -508,7 +600,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="TagCloudSpec", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class TagCloudSpec {
+    public partial class TagCloudSpec : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -519,7 +613,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="UserAccount", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class UserAccount {
+    public partial class UserAccount : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -533,7 +629,9 @@ namespace Caltetix.SystemProvisioning.Model {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="VirtualNetworkDefinition", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.Model")]
-    public partial class VirtualNetworkDefinition {
+    public partial class VirtualNetworkDefinition : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }

@@ -2,7 +2,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CompoundEventsInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class CompoundEventsInfo {
+    public partial class CompoundEventsInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -13,7 +15,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="EventInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class EventInfo {
+    public partial class EventInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -24,7 +28,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GroupConfigInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class GroupConfigInfo {
+    public partial class GroupConfigInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -35,7 +41,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="GroupInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class GroupInfo {
+    public partial class GroupInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -46,7 +54,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="HostConfigInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class HostConfigInfo {
+    public partial class HostConfigInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -57,7 +67,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="HostDiskInformation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class HostDiskInformation {
+    public partial class HostDiskInformation : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -68,7 +80,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="JobDetail", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class JobDetail {
+    public partial class JobDetail : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -79,7 +93,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="JobInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class JobInfo {
+    public partial class JobInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -90,7 +106,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ManagementServerInformation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class ManagementServerInformation {
+    public partial class ManagementServerInformation : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -101,7 +119,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ModelGroupConfigInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class ModelGroupConfigInfo {
+    public partial class ModelGroupConfigInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -112,7 +132,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="OsSetting", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class OsSetting {
+    public partial class OsSetting : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -123,7 +145,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ResourceEventInformation", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class ResourceEventInformation {
+    public partial class ResourceEventInformation : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -134,7 +158,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="RoleInfo", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class RoleInfo {
+    public partial class RoleInfo : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -145,7 +171,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="SSCNode", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class SSCNode {
+    public partial class SSCNode : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
@@ -156,7 +184,9 @@ namespace Caltetix.SystemProvisioning.UniversalConnector {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="VlanDetail", Namespace="http://schemas.datacontract.org/2004/07/Caltetix.SystemProvisioning.UniversalConnector")]
-    public partial class VlanDetail {
+    public partial class VlanDetail : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid Identifier { get; set; }
